@@ -23,9 +23,9 @@ internal partial class Module1 {
     /// Entries are four bytes each.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+    internal static unsafe void** __onexitbegin_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static unsafe delegate*<void>* __onexitend_app_domain;
+    internal static unsafe void** __onexitend_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static unsafe void* LockHandle;
     /// <summary>
@@ -51,52 +51,52 @@ internal partial class Module1 {
     [System.Security.SecurityCritical()]
     public static extern unsafe void* EncodePointer (void *Ptr);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="LocaleIdConstruct", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe std.locale.id* LocaleIdConstruct (std.locale.id * id, uint value);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="malloc", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void* @new (uint size);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="__CxxQueryExceptionSize", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern int __CxxQueryExceptionSize ();
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="__CxxDetectRethrow", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe int __CxxDetectRethrow (void * exceptionPointers);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="_CxxThrowException", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void _CxxThrowException (void * exceptionObject, _s__ThrowInfo * throwInfo);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="__CxxUnregisterExceptionObject", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void __CxxUnregisterExceptionObject (void * storage, int rethrow);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="free", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void delete (void * pointer);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="__CxxExceptionFilter", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe int __CxxExceptionFilter (void * exceptionPointers, void * type, int flags, void * copy);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="free", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void DeleteArray (void * pointer);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [System.Runtime.InteropServices.DllImport("KERNEL32.dll", EntryPoint="WideCharToMultiByte", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe int WideCharToMultiByte (uint codePage, uint flags, char * wideText, int wideLength, sbyte * buffer, int bufferLength, sbyte * defaultChar, int * usedDefaultChar);
@@ -105,22 +105,27 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void* ExternalValue (v8.External * external);
     
+    [System.Runtime.InteropServices.DllImport("v8.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe v8.Isolate* IsolateNew (v8.Isolate.CreateParams * parameters);
     
+    [System.Runtime.InteropServices.DllImport("v8.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe v8.Isolate* IsolateGetCurrent ();
     
+    [System.Runtime.InteropServices.DllImport("v8.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void IsolateEnter (v8.Isolate * isolate);
     
+    [System.Runtime.InteropServices.DllImport("v8.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void IsolateExit (v8.Isolate * isolate);
     
+    [System.Runtime.InteropServices.DllImport("v8.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void IsolateDispose (v8.Isolate * isolate);
@@ -156,6 +161,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe v8.g* ObjectGetInternalField (v8.Object * target, v8.g * result, int index);
     
+    [System.Runtime.InteropServices.DllImport("v8.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe v8.ResourceConstraints* ResourceConstraintsConstruct (v8.ResourceConstraints * constraints);
@@ -267,52 +273,52 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void TryCatchDestruct (v8.TryCatch * tryCatch);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="__CxxRegisterExceptionObject", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe int __CxxRegisterExceptionObject (void * exceptionPointers, void * storage);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="malloc", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void* malloc (uint size);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="raise", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern int raise (int signal);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="free", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void free (void * pointer);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="malloc", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void* NewArray (uint size);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="memmove", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void* memmove (void * destination, void * source, uint count);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="ThrowLengthError", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void ThrowLengthError (sbyte * message);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="ThrowOutOfRange", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void ThrowOutOfRange (sbyte * message);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="ExceptionCopyConstruct", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe std.exception* ExceptionCopyConstruct (std.exception * target, std.exception * source);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="ThrowBadAlloc", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern void ThrowBadAlloc ();
@@ -528,7 +534,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void* _getFiberPtrId ();
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="_amsg_exit", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern void _amsg_exit (int errorNumber);
@@ -537,22 +543,22 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern void __security_init_cookie ();
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [System.Runtime.InteropServices.DllImport("KERNEL32.dll", EntryPoint="Sleep", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern void Sleep (uint milliseconds);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="_cexit", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern void _cexit ();
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="__FrameUnwindFilter", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe int __FrameUnwindFilter (_EXCEPTION_POINTERS * exceptionPointers);
     
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint="terminate", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern void terminate ();
@@ -1421,7 +1427,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe int _atexit_helper(delegate*<void> func,uint* __pexit_list_size,delegate*<void>** __ponexitend_e,delegate*<void>** __ponexitbegin_e)
+    internal static unsafe int _atexit_helper(delegate*<void> func,uint* __pexit_list_size,void*** __ponexitend_e,void*** __ponexitbegin_e)
     {
     bool flag1 = true;
     delegate*<void> registered = null;
@@ -1442,8 +1448,8 @@ internal partial class Module1 {
           // The begin and end of the list are kept encoded. They must be decoded before any
           // arithmetic and encoded again before they are stored back. Storing a raw pointer would
           // make the next decode return garbage.
-          delegate*<void>* begin = (delegate*<void>*) Module1.DecodePointer(*__ponexitbegin_e);
-          delegate*<void>* end = (delegate*<void>*) Module1.DecodePointer(*__ponexitend_e);
+          void** begin = (void**) Module1.DecodePointer(*__ponexitbegin_e);
+          void** end = (void**) Module1.DecodePointer(*__ponexitend_e);
           int used = (int) ((nint) end - (nint) begin);
 
           // Grows the list only when it is full. The test is true once the entry count (used >> 2)
@@ -1464,33 +1470,33 @@ internal partial class Module1 {
               // ReAllocHGlobal may move the block, so end is rebuilt from the new base plus the
               // byte offset captured before the move. Keeping the old end would point into freed
               // memory.
-              end = (delegate*<void>*) ((nint) moved.ToPointer() + used);
-              begin = (delegate*<void>*) moved.ToPointer();
+              end = (void**) ((nint) moved.ToPointer() + used);
+              begin = (void**) moved.ToPointer();
               uint size = *__pexit_list_size;
               uint extra = 512U < size ? 512U : size;
               *__pexit_list_size = size + extra;
             }
             catch (System.OutOfMemoryException)
             {
-              // If the larger request fails, this retries with only eight extra bytes. The end
-              // pointer is shifted by the distance the block moved.
-              System.IntPtr moved = System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new System.IntPtr((void*) begin), new System.IntPtr((int) (*__pexit_list_size * 4 + 8)));
-              end = (delegate*<void>*) ((nint) moved.ToPointer() - (nint) begin + (nint) end);
-              begin = (delegate*<void>*) moved.ToPointer();
+              // If the larger request fails, this retries with only sixteen extra bytes, four
+              // entries. The end pointer is shifted by the distance the block moved.
+              System.IntPtr moved = System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new System.IntPtr((void*) begin), new System.IntPtr((int) (*__pexit_list_size * 4 + 16)));
+              end = (void**) ((nint) moved.ToPointer() - (nint) begin + (nint) end);
+              begin = (void**) moved.ToPointer();
               *__pexit_list_size = *__pexit_list_size + 4;
             }
           }
 
-          *end = func;
+          *(int*)end = (int)func;
           // Each entry takes four bytes, the same unit used by the >> 2 count and the * 4 sizes
           // above.
-          end = (delegate*<void>*) ((nint) end + 4);
+          end = (void**) ((nint) end + 4);
           // The registration counts as done only once the entry is written. If an out-of-memory
           // exception escapes the block, this stays null and the method returns -1, leaving the
           // stored pointers unchanged.
           registered = func;
-          *__ponexitbegin_e = (delegate*<void>*) Module1.EncodePointer((void*) begin);
-          *__ponexitend_e = (delegate*<void>*) Module1.EncodePointer((void*) end);
+          *__ponexitbegin_e = (void**) Module1.EncodePointer((void*) begin);
+          *__ponexitend_e = (void**) Module1.EncodePointer((void*) end);
         }
         catch (System.OutOfMemoryException)
         {
@@ -1516,7 +1522,7 @@ internal partial class Module1 {
       // end start equal, so the list starts empty.
       System.IntPtr systemIntPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
 
-      Module1.fw = (delegate*<void>*)Module1.EncodePointer(systemIntPtr.ToPointer());
+      Module1.fw = (void**)Module1.EncodePointer(systemIntPtr.ToPointer());
       Module1.fx = Module1.fw;
       Module1.fv = 32U;
       // This returns 1 only when the lock exists. Otherwise it returns 0 and the list is not
@@ -1538,7 +1544,7 @@ internal partial class Module1 {
       // lock is missing and the list stays unallocated.
       System.IntPtr systemIntPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
 
-      Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1.EncodePointer(systemIntPtr.ToPointer());
+      Module1.__onexitbegin_app_domain = (void**)Module1.EncodePointer(systemIntPtr.ToPointer());
       Module1.__onexitend_app_domain = Module1.__onexitbegin_app_domain;
       Module1.__exit_list_size_app_domain = 32U;
     }

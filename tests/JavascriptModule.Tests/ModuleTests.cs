@@ -1,0 +1,115 @@
+using Xunit;
+
+public unsafe class ModuleTests {
+    [Fact]
+    public void StartRunsEveryStageAndSetsUpBothExitLists()
+    {
+        Assert.Equal(1, Module1.Initialized);
+        Assert.True(Module1.IsDefaultDomain);
+        Assert.Equal(b.Progress.State.Finished, Module1.InitializedNative);
+        Assert.Equal(b.Progress.State.Finished, Module1.InitializedPerProcess);
+        Assert.Equal(b.Progress.State.Finished, Module1.InitializedPerAppDomain);
+        Assert.Equal(__enative_startup_state.initialized, Module1.__native_startup_state);
+        Assert.True(Module1.__onexitbegin_app_domain != null && Module1.fw != null);
+        Assert.Equal(32U, Module1.__exit_list_size_app_domain);
+        Assert.Equal(32U, Module1.fv);
+        Assert.True(Module1.NeedsUninitialization());
+    }
+
+    [Fact]
+    public void NeedsInitializationUntilTheDefaultDomainStartRuns()
+    {
+        ModuleState.TearDown();
+        Assert.True(Module1.NeedsInitialization());
+        ModuleState.Restart();
+        Assert.False(Module1.NeedsInitialization());
+    }
+
+    [Fact]
+    public void DomainUnloadRunsTheAppDomainListAndOnlyTheLastUserTheProcessList()
+    {
+        ModuleState.Calls.Clear();
+        ModuleState.RegisterAppDomain(&ModuleState.First);
+        ModuleState.RegisterProcess(&ModuleState.Process);
+        System.Threading.Interlocked.Increment(ref Module1.fo);
+
+        Module1.DomainUnload(null, System.EventArgs.Empty);
+        Assert.Equal(new[] { "first" }, ModuleState.Calls);
+        Assert.True(Module1.fl && Module1.fm);
+
+        Module1.DomainUnload(null, System.EventArgs.Empty);
+        Assert.Equal(1, Module1.fo);
+
+        Module1.ResetUninitialized();
+        Module1.DomainUnload(null, System.EventArgs.Empty);
+        Assert.Equal(new[] { "first", "process" }, ModuleState.Calls);
+        Assert.False(Module1.fl || Module1.fn || Module1.fr || Module1.fm);
+        Assert.Equal(__enative_startup_state.uninitialized, Module1.__native_startup_state);
+        Assert.True(Module1.fw == null && Module1.__onexitbegin_app_domain == null);
+        ModuleState.Restart();
+    }
+
+    [Fact]
+    public void FailingStageSurfacesAsModuleLoadExceptionWithItsMessage()
+    {
+        ModuleState.TearDown();
+        // A lock handle of another app domain makes the per-process stage fail.
+        System.AppDomain other = System.AppDomain.CreateDomain("other");
+        HandleMaker maker = (HandleMaker)other.CreateInstanceAndUnwrap(typeof(HandleMaker).Assembly.FullName, typeof(HandleMaker).FullName);
+        Module1.LockHandle = maker.Allocate().ToPointer();
+        try {
+            b.ModuleLoadException exception = Assert.Throws<b.ModuleLoadException>(() => ModuleState.Restart());
+            Assert.Equal("The C++ module failed to load while attempting to initialize the default appdomain.\n", exception.Message);
+            Assert.NotNull(exception.InnerException);
+            Assert.Equal(0, Module1.fo);
+        } finally {
+            Module1.LockHandle = null;
+            Module1.UninitializeDefaultDomain(null);
+            ModuleState.Restart();
+        }
+    }
+
+    [Fact]
+    public void FailingCleanupKeepsTheLoadFailureAndItsOwn()
+    {
+        ModuleState.RegisterAppDomain(&ModuleState.Throw);
+        System.Exception loadFailure = new System.Exception("load");
+        b.LanguageSupport languageSupport;
+        Module1.LanguageSupportConstruct(&languageSupport);
+        try {
+            Module1.Cleanup(&languageSupport, loadFailure);
+            Assert.Fail("Cleanup did not throw");
+        } catch (b.ModuleLoadExceptionHandlerException exception) {
+            Assert.Same(loadFailure, exception.InnerException);
+            Assert.Equal("exit callback", exception.NestedException.Message);
+        } finally {
+            Module1.LanguageSupportDestruct(&languageSupport);
+            Module1.UninitializeAppDomain();
+            Module1.km();
+            ModuleState.Restart();
+        }
+    }
+
+    [Fact]
+    public void ManagedCodeIsUnsafeOnlyInProcessAttachAndDetach()
+    {
+        try {
+            Assert.True(Module1.IsSafeForManagedCode());
+            Module1.__native_dllmain_reason = 0U;
+            Assert.False(Module1.IsSafeForManagedCode());
+            Module1.__native_dllmain_reason = 1U;
+            Assert.False(Module1.IsSafeForManagedCode());
+            Module1.__native_dllmain_reason = 2U;
+            Assert.True(Module1.IsSafeForManagedCode());
+        } finally {
+            Module1.__native_dllmain_reason = uint.MaxValue;
+        }
+    }
+}
+
+public class HandleMaker : System.MarshalByRefObject {
+    public System.IntPtr Allocate()
+    {
+        return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new object()));
+    }
+}
