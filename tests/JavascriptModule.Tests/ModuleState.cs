@@ -1,7 +1,7 @@
 /// <summary>
 /// Drives the module's state the way the rest of the assembly does: registration on either exit
 /// list through _atexit_helper, teardown as the last user, and a new start with the file's own
-/// Reset* methods and the same steps as Module1's static constructor.
+/// Reset* methods and Module1's static constructor run again.
 /// </summary>
 internal static unsafe class ModuleState {
     internal static readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string>();
@@ -37,13 +37,7 @@ internal static unsafe class ModuleState {
         Module1.ResetInitializedNative();
         Module1.ResetInitializedPerProcess();
         Module1.ResetInitializedPerAppDomain();
-        b.LanguageSupport languageSupport;
-        Module1.LanguageSupportConstruct(&languageSupport);
-        try {
-            Module1.Initialize(&languageSupport);
-        } finally {
-            Module1.LanguageSupportDestruct(&languageSupport);
-        }
+        typeof(Module1).TypeInitializer.Invoke(null, null);
     }
 
     internal static void First() => Calls.Add("first");

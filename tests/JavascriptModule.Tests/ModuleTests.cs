@@ -58,7 +58,8 @@ public unsafe class ModuleTests {
         HandleMaker maker = (HandleMaker)other.CreateInstanceAndUnwrap(typeof(HandleMaker).Assembly.FullName, typeof(HandleMaker).FullName);
         Module1.LockHandle = maker.Allocate().ToPointer();
         try {
-            b.ModuleLoadException exception = Assert.Throws<b.ModuleLoadException>(() => ModuleState.Restart());
+            System.Exception exception = Assert.Throws<System.Reflection.TargetInvocationException>(() => ModuleState.Restart()).InnerException;
+            Assert.IsType<b.ModuleLoadException>(exception);
             Assert.Equal("The C++ module failed to load while attempting to initialize the default appdomain.\n", exception.Message);
             Assert.NotNull(exception.InnerException);
             Assert.Equal(0, Module1.fo);
