@@ -4,27 +4,27 @@ internal partial class Module1 {
     /// away, and the one that brings it to zero runs the default-domain teardown.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static int fo;
+    internal static int UserCount;
     /// <summary>
     /// The per-process stage is done.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static bool fl;
+    internal static bool IsPerProcessInitialized;
     /// <summary>
     /// The native stage is done.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static bool fn;
+    internal static bool IsNativeInitialized;
     /// <summary>
     /// The default-domain start ran, so its teardown is owed.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static bool fm;
+    internal static bool IsDefaultDomainInitialized;
     /// <summary>
     /// The native start-up was done here, so the C runtime is shut down with the module.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static bool fr;
+    internal static bool OwnsNativeStartup;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static __enative_startup_state __native_startup_state;
     /// <summary>
@@ -57,7 +57,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe void kj(b.LanguageSupport* t)
+    internal static unsafe void InitializeCore(b.LanguageSupport* t)
     {
     Module1.IsDefaultDomain = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
     if (Module1.IsDefaultDomain && Module1.NeedsInitialization()) {
@@ -74,33 +74,33 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical()]
-    internal static void jv()
+    internal static void InitializeDefaultDomain()
     {
     // Each stage runs only when its clause of NeedsInitialization says that it is owed.
-    if (Module1.js() && !Module1.fn && Module1.__native_startup_state == __enative_startup_state.uninitialized) {
+    if (Module1.HasNative() && !Module1.IsNativeInitialized && Module1.__native_startup_state == __enative_startup_state.uninitialized) {
       Module1.InitializedNative = b.Progress.State.Started;
       // The module has no native initializers to run between these two states.
       Module1.__native_startup_state = __enative_startup_state.initializing;
       Module1.__native_startup_state = __enative_startup_state.initialized;
-      Module1.fn = true;
-      Module1.fr = true;
+      Module1.IsNativeInitialized = true;
+      Module1.OwnsNativeStartup = true;
       Module1.InitializedNative = b.Progress.State.Finished;
     }
 
-    if (Module1.jr() && !Module1.fl) {
+    if (Module1.HasPerProcess() && !Module1.IsPerProcessInitialized) {
       Module1.InitializedPerProcess = b.Progress.State.Started;
       Module1._initatexit_m();
-      Module1.fl = true;
+      Module1.IsPerProcessInitialized = true;
       Module1.InitializedPerProcess = b.Progress.State.Finished;
     }
 
-    Module1.fm = true;
+    Module1.IsDefaultDomainInitialized = true;
     }
 
     /// <summary>
     /// The module has a per-process stage.
     /// </summary>
-    internal static bool jr()
+    internal static bool HasPerProcess()
     {
     return true;
     }
@@ -108,17 +108,17 @@ internal partial class Module1 {
     /// <summary>
     /// The module has a native stage.
     /// </summary>
-    internal static bool js()
+    internal static bool HasNative()
     {
     return true;
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe void km()
+    internal static unsafe void UninitializeDefaultAppDomain()
     {
     if (Module1.NeedsUninitialization()) {
       Module1.UninitializeDefaultDomain(null);
-      Module1.fm = false;
+      Module1.IsDefaultDomainInitialized = false;
     }
     }
 

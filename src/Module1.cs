@@ -1050,9 +1050,9 @@ internal partial class Module1 {
     internal static bool NeedsInitialization()
     {
     bool flag1;
-    // && binds tighter than ||. The expression reads as (jr() && !fl) || (js() && !fn && startup
-    // state == 0).
-    if (jr() && !fl || js() && !fn && (int)__native_startup_state == 0) {
+    // && binds tighter than ||. The expression reads as (HasPerProcess() && !IsPerProcessInitialized)
+    // || (HasNative() && !IsNativeInitialized && startup state == 0).
+    if (HasPerProcess() && !IsPerProcessInitialized || HasNative() && !IsNativeInitialized && (int)__native_startup_state == 0) {
       flag1 = true;
     } else {
       flag1 = false;
@@ -1063,7 +1063,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool NeedsUninitialization()
     {
-    return fm;
+    return IsDefaultDomainInitialized;
     }
 
     internal static void ResetInitialized()
@@ -1106,7 +1106,7 @@ internal partial class Module1 {
     {
     // The message is set before the step runs, so a failure in it reports this stage.
     Module1.StringHandleAssign((bg*)t, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-    Module1.jv();
+    Module1.InitializeDefaultDomain();
     }
 
     [System.Security.SecurityCritical()]
@@ -1132,15 +1132,15 @@ internal partial class Module1 {
     // The exit callbacks run before the flags are cleared, so they still see the module as
     // initialized. The cookie is not used and the result is always 0.
     _exit_callback();
-    fl = false;
+    IsPerProcessInitialized = false;
     // _cexit runs only when the native startup was done here. The startup state is reset to 0 so
     // the native part can be started again later.
-    if (fr) {
+    if (OwnsNativeStartup) {
       _cexit();
       __native_startup_state = (__enative_startup_state)0;
-      fr = false;
+      OwnsNativeStartup = false;
     }
-    fn = false;
+    IsNativeInitialized = false;
     return 0;
     }
 
@@ -1157,7 +1157,7 @@ internal partial class Module1 {
       bool flag1;
       // Only the caller whose decrement brings the counter to zero runs the final step. The result
       // is captured before the app-domain exit callbacks run, so those callbacks always run first.
-      if (System.Threading.Interlocked.Decrement(ref fo) == 0) {
+      if (System.Threading.Interlocked.Decrement(ref UserCount) == 0) {
         flag1 = true;
       } else {
         flag1 = false;
@@ -1168,7 +1168,7 @@ internal partial class Module1 {
       Module1.UninitializeAppDomain();
 
       if (flag2) {
-        Module1.km();
+        Module1.UninitializeDefaultAppDomain();
       }
       return;
     }
@@ -1183,7 +1183,7 @@ internal partial class Module1 {
       bool flag1;
       // This follows the same order as DomainUnload: decrement first, then the app-domain exit
       // callbacks, then the final step only for the last user.
-      if (System.Threading.Interlocked.Decrement(ref fo) == 0) {
+      if (System.Threading.Interlocked.Decrement(ref UserCount) == 0) {
         flag1 = true;
       } else {
         flag1 = false;
@@ -1194,7 +1194,7 @@ internal partial class Module1 {
       Module1.UninitializeAppDomain();
 
       if (flag2) {
-        Module1.km();
+        Module1.UninitializeDefaultAppDomain();
       }
     } catch (System.Exception catchException0) {
       // A failure during cleanup is reported together with the original load failure, so neither
@@ -1235,11 +1235,11 @@ internal partial class Module1 {
       // increment happened.
       try {
       } finally {
-        System.Threading.Interlocked.Increment(ref fo);
+        System.Threading.Interlocked.Increment(ref UserCount);
         flag1 = true;
       }
 
-      Module1.kj(t);
+      Module1.InitializeCore(t);
     } catch (System.Exception catchException0) {
       // Cleanup undoes the increment only when it actually happened. Calling it otherwise would
       // take the counter below its true value.

@@ -31,19 +31,19 @@ public unsafe class ModuleTests {
         ModuleState.Calls.Clear();
         ModuleState.RegisterAppDomain(&ModuleState.First);
         ModuleState.RegisterProcess(&ModuleState.Process);
-        System.Threading.Interlocked.Increment(ref Module1.fo);
+        System.Threading.Interlocked.Increment(ref Module1.UserCount);
 
         Module1.DomainUnload(null, System.EventArgs.Empty);
         Assert.Equal(new[] { "first" }, ModuleState.Calls);
-        Assert.True(Module1.fl && Module1.fm);
+        Assert.True(Module1.IsPerProcessInitialized && Module1.IsDefaultDomainInitialized);
 
         Module1.DomainUnload(null, System.EventArgs.Empty);
-        Assert.Equal(1, Module1.fo);
+        Assert.Equal(1, Module1.UserCount);
 
         Module1.ResetUninitialized();
         Module1.DomainUnload(null, System.EventArgs.Empty);
         Assert.Equal(new[] { "first", "process" }, ModuleState.Calls);
-        Assert.False(Module1.fl || Module1.fn || Module1.fr || Module1.fm);
+        Assert.False(Module1.IsPerProcessInitialized || Module1.IsNativeInitialized || Module1.OwnsNativeStartup || Module1.IsDefaultDomainInitialized);
         Assert.Equal(__enative_startup_state.uninitialized, Module1.__native_startup_state);
         Assert.True(Module1.fw == null && Module1.__onexitbegin_app_domain == null);
         ModuleState.Restart();
@@ -62,7 +62,7 @@ public unsafe class ModuleTests {
             Assert.IsType<b.ModuleLoadException>(exception);
             Assert.Equal("The C++ module failed to load while attempting to initialize the default appdomain.\n", exception.Message);
             Assert.NotNull(exception.InnerException);
-            Assert.Equal(0, Module1.fo);
+            Assert.Equal(0, Module1.UserCount);
         } finally {
             Module1.LockHandle = null;
             Module1.UninitializeDefaultDomain(null);
@@ -86,7 +86,7 @@ public unsafe class ModuleTests {
         } finally {
             Module1.LanguageSupportDestruct(&languageSupport);
             Module1.UninitializeAppDomain();
-            Module1.km();
+            Module1.UninitializeDefaultAppDomain();
             ModuleState.Restart();
         }
     }
