@@ -33,14 +33,14 @@ internal partial class Module1 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static uint __native_dllmain_reason = uint.MaxValue;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static uint fv;
+    internal static uint __exit_list_size_m;
     /// <summary>
     /// The per-process exit list: its begin and end are stored encoded, like the app-domain list's.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static unsafe void** fw;
+    internal static unsafe void** __onexitbegin_m;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static unsafe void** fx;
+    internal static unsafe void** __onexitend_m;
 
     /// <summary>
     /// The module's start: it runs before the first use of Module1.
@@ -131,7 +131,7 @@ internal partial class Module1 {
     [System.Security.SecurityCritical()]
     internal static unsafe void _exit_callback()
     {
-    Module1.RunExitList(ref Module1.fv, ref Module1.fx, ref Module1.fw);
+    Module1.RunExitList(ref Module1.__exit_list_size_m, ref Module1.__onexitend_m, ref Module1.__onexitbegin_m);
     }
 
     /// <summary>

@@ -1522,9 +1522,9 @@ internal partial class Module1 {
       // end start equal, so the list starts empty.
       System.IntPtr systemIntPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
 
-      Module1.fw = (void**)Module1.EncodePointer(systemIntPtr.ToPointer());
-      Module1.fx = Module1.fw;
-      Module1.fv = 32U;
+      Module1.__onexitbegin_m = (void**)Module1.EncodePointer(systemIntPtr.ToPointer());
+      Module1.__onexitend_m = Module1.__onexitbegin_m;
+      Module1.__exit_list_size_m = 32U;
       // This returns 1 only when the lock exists. Otherwise it returns 0 and the list is not
       // allocated.
       num = 1;

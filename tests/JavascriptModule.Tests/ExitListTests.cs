@@ -22,8 +22,8 @@ public unsafe class ExitListTests {
         ModuleState.RegisterProcess(&ModuleState.Third);
         Module1._exit_callback();
         Assert.Equal(new[] { "third", "second", "first" }, ModuleState.Calls);
-        Assert.True(Module1.fw == null && Module1.fx == null);
-        Assert.Equal(0U, Module1.fv);
+        Assert.True(Module1.__onexitbegin_m == null && Module1.__onexitend_m == null);
+        Assert.Equal(0U, Module1.__exit_list_size_m);
         Module1._initatexit_m();
     }
 

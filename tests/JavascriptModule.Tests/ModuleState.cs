@@ -17,9 +17,9 @@ internal static unsafe class ModuleState {
 
     internal static int RegisterProcess(delegate*<void> func)
     {
-        fixed (uint* size = &Module1.fv)
-        fixed (void*** end = &Module1.fx)
-        fixed (void*** begin = &Module1.fw) {
+        fixed (uint* size = &Module1.__exit_list_size_m)
+        fixed (void*** end = &Module1.__onexitend_m)
+        fixed (void*** begin = &Module1.__onexitbegin_m) {
             return Module1._atexit_helper(func, size, end, begin);
         }
     }

@@ -10,9 +10,9 @@ public unsafe class ModuleTests {
         Assert.Equal(b.Progress.State.Finished, Module1.InitializedPerProcess);
         Assert.Equal(b.Progress.State.Finished, Module1.InitializedPerAppDomain);
         Assert.Equal(__enative_startup_state.initialized, Module1.__native_startup_state);
-        Assert.True(Module1.__onexitbegin_app_domain != null && Module1.fw != null);
+        Assert.True(Module1.__onexitbegin_app_domain != null && Module1.__onexitbegin_m != null);
         Assert.Equal(32U, Module1.__exit_list_size_app_domain);
-        Assert.Equal(32U, Module1.fv);
+        Assert.Equal(32U, Module1.__exit_list_size_m);
         Assert.True(Module1.NeedsUninitialization());
     }
 
@@ -45,7 +45,7 @@ public unsafe class ModuleTests {
         Assert.Equal(new[] { "first", "process" }, ModuleState.Calls);
         Assert.False(Module1.IsPerProcessInitialized || Module1.IsNativeInitialized || Module1.OwnsNativeStartup || Module1.IsDefaultDomainInitialized);
         Assert.Equal(__enative_startup_state.uninitialized, Module1.__native_startup_state);
-        Assert.True(Module1.fw == null && Module1.__onexitbegin_app_domain == null);
+        Assert.True(Module1.__onexitbegin_m == null && Module1.__onexitbegin_app_domain == null);
         ModuleState.Restart();
     }
 
