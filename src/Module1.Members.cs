@@ -164,14 +164,14 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe void kz(object value)
+    internal static unsafe void AllocateLockHandle(object value)
     {
     System.Runtime.InteropServices.GCHandle gcHandle = System.Runtime.InteropServices.GCHandle.Alloc(value);
     Module1.LockHandle = System.Runtime.InteropServices.GCHandle.ToIntPtr(gcHandle).ToPointer();
     }
 
     [System.Security.SecuritySafeCritical()]
-    internal static object la()
+    internal static object GetLockObject()
     {
     System.ValueType lockHandle = Module1.GetLockHandle();
     if (lockHandle == null) {
@@ -181,7 +181,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe void lb()
+    internal static unsafe void FreeLockHandle()
     {
     ((System.Runtime.InteropServices.GCHandle)Module1.GetLockHandle()).Free();
     Module1.LockHandle = null;

@@ -1314,7 +1314,7 @@ internal partial class Module1 {
     // The stored handle is cleared before the new object is recorded, so the old handle value is
     // not reused.
     Module1.LockHandle = null;
-    Module1.kz(value);
+    Module1.AllocateLockHandle(value);
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1323,7 +1323,7 @@ internal partial class Module1 {
     internal static bool IsLockCreated()
     {
     bool flag1;
-    if (Module1.la() == null) {
+    if (Module1.GetLockObject() == null) {
       flag1 = false;
     } else {
       flag1 = true;
@@ -1353,7 +1353,7 @@ internal partial class Module1 {
     Module1.LockRefCount = Module1.LockRefCount - 1;
 
     if (Module1.LockRefCount == 0) {
-      Module1.lb();
+      Module1.FreeLockHandle();
     }
     }
 
@@ -1362,14 +1362,14 @@ internal partial class Module1 {
     internal static unsafe void EnterLock()
     {
     // The lock must already exist. Monitor.Enter throws on a null object.
-    global::System.Threading.Monitor.Enter(Module1.la());
+    global::System.Threading.Monitor.Enter(Module1.GetLockObject());
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCritical()]
     internal static unsafe void ExitLock()
     {
-    global::System.Threading.Monitor.Exit(Module1.la());
+    global::System.Threading.Monitor.Exit(Module1.GetLockObject());
     }
 
     [System.Security.SecurityCritical()]
