@@ -656,8 +656,8 @@ internal partial class Module1 {
     {
     *(int*)((nint)t + 16) = 0;
     *(int*)((nint)t + 20) = 0;
-    hu(t, false, 0u);
-    ht(t, _Right, 0u, uint.MaxValue);
+    WStringReset(t, false, 0u);
+    WStringAssign(t, _Right, 0u, uint.MaxValue);
     return t;
     }
 
@@ -665,7 +665,7 @@ internal partial class Module1 {
     {
       *(int*)((nint)t + 16) = 0;
       *(int*)((nint)t + 20) = 0;
-      hu(t, false, 0u);
+      WStringReset(t, false, 0u);
       char* ptr;
       uint count;
       // This counts up to the terminator, excluding it. Example: "hi" gives 2.
@@ -683,13 +683,13 @@ internal partial class Module1 {
         while (*(short*)ptr != (short)0);
         count = (uint)(ptr - _Ptr);
       }
-      ht(t, _Ptr, count);
+      WStringAssign(t, _Ptr, count);
       return t;
     }
 
     internal static unsafe void WStringDestruct(std.y* t)
     {
-    hu(t, true, 0u);
+    WStringReset(t, true, 0u);
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -794,7 +794,7 @@ internal partial class Module1 {
     }
     // The length of the string object is read from byte offset 16.
     uint num = (uint)*(int*)((nint)t + 16);
-    return Module1.ja(t, 0U, num, _Ptr, count);
+    return Module1.WStringCompare(t, 0U, num, _Ptr, count);
     }
 
     internal static object ConvertToType(object iValue,System.Type iType)
