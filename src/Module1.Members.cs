@@ -64,7 +64,7 @@ internal partial class Module1 {
       Module1.InitializeDefaultAppDomain(t);
     }
 
-    Module1.StringHandleAssign((bg*)t, "The C++ module failed to load during appdomain initialization.\n");
+    Module1.StringHandleAssign((StringHandle*)t, "The C++ module failed to load during appdomain initialization.\n");
     Module1.InitializedPerAppDomain = b.Progress.State.Started;
     Module1._initatexit_app_domain();
     Module1.InitializedPerAppDomain = b.Progress.State.Finished;

@@ -694,7 +694,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe bb* DictionaryHandleConstruct(bb* t)
+    internal static unsafe DictionaryHandle* DictionaryHandleConstruct(DictionaryHandle* t)
     {
     // The handle starts with a null target. Its value is kept in the first four bytes of the
     // object, and every other method here reads it back from there.
@@ -705,7 +705,7 @@ internal partial class Module1 {
     
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void DictionaryHandleDestruct(bb* t)
+    internal static unsafe void DictionaryHandleDestruct(DictionaryHandle* t)
     {
     // The handle is freed, then the slot is zeroed. The object must be destroyed only once; later
     // access through a zero handle fails.
@@ -717,7 +717,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe bb* DictionaryHandleAssign(bb* t,System.Collections.Generic.Dictionary<string,Noesis.Javascript.WrappedMethod> value)
+    internal static unsafe DictionaryHandle* DictionaryHandleAssign(DictionaryHandle* t,System.Collections.Generic.Dictionary<string,Noesis.Javascript.WrappedMethod> value)
     {
     nint systemIntPtr = (nint)(*(int*)t);
     System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)systemIntPtr;
@@ -728,7 +728,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe System.Collections.Generic.Dictionary<string,Noesis.Javascript.WrappedMethod> DictionaryHandleGet(bb* t)
+    internal static unsafe System.Collections.Generic.Dictionary<string,Noesis.Javascript.WrappedMethod> DictionaryHandleGet(DictionaryHandle* t)
     {
     nint systemIntPtr = (nint)(*(int*)t);
     System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)systemIntPtr;
@@ -737,7 +737,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe System.Collections.Generic.Dictionary<string,Noesis.Javascript.WrappedMethod> DictionaryHandleDereference(bb* t)
+    internal static unsafe System.Collections.Generic.Dictionary<string,Noesis.Javascript.WrappedMethod> DictionaryHandleDereference(DictionaryHandle* t)
     {
     nint systemIntPtr = (nint)(*(int*)t);
     System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)systemIntPtr;
@@ -1105,7 +1105,7 @@ internal partial class Module1 {
     internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* t)
     {
     // The message is set before the step runs, so a failure in it reports this stage.
-    Module1.StringHandleAssign((bg*)t, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+    Module1.StringHandleAssign((StringHandle*)t, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
     Module1.InitializeDefaultDomain();
     }
 
@@ -1115,7 +1115,7 @@ internal partial class Module1 {
     {
     // The message is set before registration, so a failure while adding the handler reports this
     // stage.
-    Module1.StringHandleAssign((bg*)t, "The C++ module failed to load during registration for the unload events.\n");
+    Module1.StringHandleAssign((StringHandle*)t, "The C++ module failed to load during registration for the unload events.\n");
     Module1.RegisterModuleUninitializer(new System.EventHandler(DomainUnload));
     }
 
@@ -1208,7 +1208,7 @@ internal partial class Module1 {
     {
     // The language support object begins with the string handle, so the cast reaches that slot
     // directly.
-    Module1.StringHandleConstruct((bg*)t);
+    Module1.StringHandleConstruct((StringHandle*)t);
     return t;
     }
 
@@ -1216,7 +1216,7 @@ internal partial class Module1 {
     internal static unsafe void LanguageSupportDestruct(b.LanguageSupport* t)
     {
     // This frees the message handle. The object must be destroyed only once.
-    Module1.StringHandleDestruct((bg*)t);
+    Module1.StringHandleDestruct((StringHandle*)t);
     }
 
     [System.Security.SecurityCritical()]
@@ -1227,7 +1227,7 @@ internal partial class Module1 {
     bool flag1 = false;
     System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
     try {
-      Module1.StringHandleAssign((bg*)t, "The C++ module failed to load.\n");
+      Module1.StringHandleAssign((StringHandle*)t, "The C++ module failed to load.\n");
 
       System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
       // The increment sits in the finally of an empty try inside a constrained region. A thread
@@ -1249,13 +1249,13 @@ internal partial class Module1 {
 
       // The message read here is whatever the handle held when the failure happened, so the
       // exception names the stage that failed.
-      Module1.ThrowModuleLoadException(Module1.StringHandleGet((bg*)t), catchException0);
+      Module1.ThrowModuleLoadException(Module1.StringHandleGet((StringHandle*)t), catchException0);
     }
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe bg* StringHandleConstruct(bg* t)
+    internal static unsafe StringHandle* StringHandleConstruct(StringHandle* t)
     {
     // This follows the same four-byte slot layout as the dictionary handle, holding a string.
     System.IntPtr systemIntPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)null);
@@ -1265,7 +1265,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCritical()]
-    internal static unsafe void StringHandleDestruct(bg* t)
+    internal static unsafe void StringHandleDestruct(StringHandle* t)
     {
     nint systemIntPtr = (nint)(*(int*)t);
     System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)systemIntPtr;
@@ -1275,7 +1275,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCritical()]
-    internal static unsafe bg* StringHandleAssign(bg* t,string message)
+    internal static unsafe StringHandle* StringHandleAssign(StringHandle* t,string message)
     {
     nint systemIntPtr = (nint)(*(int*)t);
     System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)systemIntPtr;
@@ -1286,7 +1286,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe string StringHandleGet(bg* t)
+    internal static unsafe string StringHandleGet(StringHandle* t)
     {
     nint systemIntPtr = (nint)(*(int*)t);
     System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)systemIntPtr;

@@ -1,14 +1,14 @@
 /// <summary>
 /// A four-byte slot that holds a GC handle to a string.
 /// </summary>
-internal struct bg {
+internal struct StringHandle {
     private int handle;
 }
 
 /// <summary>
 /// A four-byte slot that holds a GC handle to a method dictionary.
 /// </summary>
-internal struct bb {
+internal struct DictionaryHandle {
     private int handle;
 }
 

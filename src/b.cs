@@ -15,7 +15,7 @@ namespace b {
     /// the stage being run.
     /// </summary>
     internal struct LanguageSupport {
-        internal bg message;
+        internal StringHandle message;
     }
 
     internal class ModuleLoadException : System.Exception {

@@ -4,7 +4,7 @@ public unsafe class NativeTests {
     [Fact]
     public void DictionarySlotHoldsWhatWasLastAssigned()
     {
-        bb slot;
+        DictionaryHandle slot;
         Module1.DictionaryHandleConstruct(&slot);
         Assert.Null(Module1.DictionaryHandleGet(&slot));
         var first = new System.Collections.Generic.Dictionary<string, Noesis.Javascript.WrappedMethod>();
@@ -20,7 +20,7 @@ public unsafe class NativeTests {
     [Fact]
     public void StringSlotHoldsWhatWasLastAssigned()
     {
-        bg slot;
+        StringHandle slot;
         Module1.StringHandleConstruct(&slot);
         Assert.Null(Module1.StringHandleGet(&slot));
         Module1.StringHandleAssign(&slot, "first");
