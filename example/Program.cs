@@ -17,7 +17,7 @@ internal static unsafe class Program {
         System.Console.WriteLine("\"abc\" as int: " + Module1.ConvertToType("abc", typeof(int)));
         System.Console.WriteLine("{1, 0} as bool[]: " + string.Join(", ", (bool[])Module1.ConvertToType(new[] { 1, 0 }, typeof(bool[]))));
 
-        std.y first, second;
+        std.wstring first, second;
         fixed (char* apple = "apple", applesauce = "applesauce") {
             Module1.WStringConstruct(&first, apple);
             Module1.WStringConstruct(&second, applesauce);

@@ -191,7 +191,7 @@ internal partial class Module1 {
     /// Releases the heap buffer when the string is built and holds one, and leaves an inline
     /// string of _Newsize characters, terminated.
     /// </summary>
-    internal static unsafe void WStringReset(std.y* t,bool _Built,uint _Newsize)
+    internal static unsafe void WStringReset(std.wstring* t,bool _Built,uint _Newsize)
     {
     if (_Built && 8U <= (uint)*(int*)((nint)t + 20)) {
       Module1.delete(*(void**)t);
@@ -204,7 +204,7 @@ internal partial class Module1 {
     /// <summary>
     /// Assigns at most _Count characters of _Right from _Roff.
     /// </summary>
-    internal static unsafe std.y* WStringAssign(std.y* t,std.y* _Right,uint _Roff,uint _Count)
+    internal static unsafe std.wstring* WStringAssign(std.wstring* t,std.wstring* _Right,uint _Roff,uint _Count)
     {
     uint size = (uint)*(int*)((nint)_Right + 16);
     if (size - _Roff < _Count) {
@@ -218,7 +218,7 @@ internal partial class Module1 {
     /// Assigns _Count characters from _Ptr. Text longer than the capacity moves to a new heap
     /// buffer of its length, and the old heap buffer is released after the copy.
     /// </summary>
-    internal static unsafe std.y* WStringAssign(std.y* t,char* _Ptr,uint _Count)
+    internal static unsafe std.wstring* WStringAssign(std.wstring* t,char* _Ptr,uint _Count)
     {
     char* data = 8U <= (uint)*(int*)((nint)t + 20) ? *(char**)t : (char*)t;
     if ((uint)*(int*)((nint)t + 20) < _Count) {
@@ -240,7 +240,7 @@ internal partial class Module1 {
     /// Compares the _N0 characters from _Off with _Ptr[0.._Count): the first difference decides,
     /// and when there is none the shorter text is less.
     /// </summary>
-    internal static unsafe int WStringCompare(std.y* t,uint _Off,uint _N0,char* _Ptr,uint _Count)
+    internal static unsafe int WStringCompare(std.wstring* t,uint _Off,uint _N0,char* _Ptr,uint _Count)
     {
     char* data = 8U <= (uint)*(int*)((nint)t + 20) ? *(char**)t : (char*)t;
     int result = Module1.CompareChars(data + _Off, _Ptr, _N0 < _Count ? _N0 : _Count);

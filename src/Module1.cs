@@ -636,7 +636,7 @@ internal partial class Module1 {
     return (void*)t;
     }
 
-    internal static unsafe void CharBufferDestruct(msclr.interop.details.aa* t)
+    internal static unsafe void CharBufferDestruct(msclr.interop.details.char_buffer* t)
     {
     // The first field holds a pointer from array new, so it is released with the array delete.
     DeleteArray(*(void**)t);
@@ -652,7 +652,7 @@ internal partial class Module1 {
     }
 
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
-    internal static unsafe std.y* WStringConstruct(std.y* t,std.y* _Right)
+    internal static unsafe std.wstring* WStringConstruct(std.wstring* t,std.wstring* _Right)
     {
     *(int*)((nint)t + 16) = 0;
     *(int*)((nint)t + 20) = 0;
@@ -661,7 +661,7 @@ internal partial class Module1 {
     return t;
     }
 
-    internal static unsafe std.y* WStringConstruct(std.y* t,char* _Ptr)
+    internal static unsafe std.wstring* WStringConstruct(std.wstring* t,char* _Ptr)
     {
       *(int*)((nint)t + 16) = 0;
       *(int*)((nint)t + 20) = 0;
@@ -687,7 +687,7 @@ internal partial class Module1 {
       return t;
     }
 
-    internal static unsafe void WStringDestruct(std.y* t)
+    internal static unsafe void WStringDestruct(std.wstring* t)
     {
     WStringReset(t, true, 0u);
     }
@@ -772,7 +772,7 @@ internal partial class Module1 {
     return 0;
     }
 
-    internal static unsafe int WStringCompare(std.y* t,char* _Ptr)
+    internal static unsafe int WStringCompare(std.wstring* t,char* _Ptr)
     {
     char* ptr;
     uint count;

@@ -12,7 +12,7 @@ namespace std {
     /// a heap buffer once the capacity is 8 or more; the size as an int at byte 16 and the
     /// capacity at byte 20.
     /// </summary>
-    internal unsafe struct y {
+    internal unsafe struct wstring {
         private fixed byte data[24];
     }
 }
@@ -21,7 +21,7 @@ namespace msclr.interop.details {
     /// <summary>
     /// A character buffer: its first field is the pointer from NewArray.
     /// </summary>
-    internal unsafe struct aa {
+    internal unsafe struct char_buffer {
         internal sbyte* buffer;
     }
 }

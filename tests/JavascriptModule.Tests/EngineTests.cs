@@ -41,7 +41,7 @@ public unsafe class EngineTests {
         Assert.True(Module1.ScalarDeletingDestructor(kept, 0U) == kept);
         Assert.True(Module1.ScalarDeletingDestructor(kept, 1U) == kept);
 
-        msclr.interop.details.aa characters;
+        msclr.interop.details.char_buffer characters;
         characters.buffer = (sbyte*)Module1.NewArray(16U);
         Module1.CharBufferDestruct(&characters);
     }

@@ -34,7 +34,7 @@ public unsafe class NativeTests {
     public void WideStringsAreBuiltCopiedAndReleased()
     {
         foreach (string text in new[] { "short", "a text longer than the inline buffer" }) {
-            std.y built, copy;
+            std.wstring built, copy;
             fixed (char* source = text) {
                 Module1.WStringConstruct(&built, source);
                 Module1.WStringConstruct(&copy, &built);
@@ -51,7 +51,7 @@ public unsafe class NativeTests {
     [Fact]
     public void WideStringsCompareByFirstDifferenceThenLength()
     {
-        std.y text;
+        std.wstring text;
         fixed (char* apple = "apple", apples = "apples", appla = "appla", apply = "apply", app = "app") {
             Module1.WStringConstruct(&text, apple);
             Assert.Equal(1, Module1.WStringCompare(&text, appla));
