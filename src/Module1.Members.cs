@@ -47,7 +47,7 @@ internal partial class Module1 {
     /// </summary>
     static unsafe Module1()
     {
-    b.LanguageSupport languageSupport;
+    CrtImplementationDetails.LanguageSupport languageSupport;
     Module1.LanguageSupportConstruct(&languageSupport);
     try {
       Module1.Initialize(&languageSupport);
@@ -57,7 +57,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe void InitializeCore(b.LanguageSupport* t)
+    internal static unsafe void InitializeCore(CrtImplementationDetails.LanguageSupport* t)
     {
     Module1.IsDefaultDomain = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
     if (Module1.IsDefaultDomain && Module1.NeedsInitialization()) {
@@ -65,9 +65,9 @@ internal partial class Module1 {
     }
 
     Module1.StringHandleAssign((StringHandle*)t, "The C++ module failed to load during appdomain initialization.\n");
-    Module1.InitializedPerAppDomain = b.Progress.State.Started;
+    Module1.InitializedPerAppDomain = CrtImplementationDetails.Progress.State.Started;
     Module1._initatexit_app_domain();
-    Module1.InitializedPerAppDomain = b.Progress.State.Finished;
+    Module1.InitializedPerAppDomain = CrtImplementationDetails.Progress.State.Finished;
 
     Module1.InitializeUninitializer(t);
     Module1.Initialized = 1;
@@ -78,20 +78,20 @@ internal partial class Module1 {
     {
     // Each stage runs only when its clause of NeedsInitialization says that it is owed.
     if (Module1.HasNative() && !Module1.IsNativeInitialized && Module1.__native_startup_state == __enative_startup_state.uninitialized) {
-      Module1.InitializedNative = b.Progress.State.Started;
+      Module1.InitializedNative = CrtImplementationDetails.Progress.State.Started;
       // The module has no native initializers to run between these two states.
       Module1.__native_startup_state = __enative_startup_state.initializing;
       Module1.__native_startup_state = __enative_startup_state.initialized;
       Module1.IsNativeInitialized = true;
       Module1.OwnsNativeStartup = true;
-      Module1.InitializedNative = b.Progress.State.Finished;
+      Module1.InitializedNative = CrtImplementationDetails.Progress.State.Finished;
     }
 
     if (Module1.HasPerProcess() && !Module1.IsPerProcessInitialized) {
-      Module1.InitializedPerProcess = b.Progress.State.Started;
+      Module1.InitializedPerProcess = CrtImplementationDetails.Progress.State.Started;
       Module1._initatexit_m();
       Module1.IsPerProcessInitialized = true;
-      Module1.InitializedPerProcess = b.Progress.State.Finished;
+      Module1.InitializedPerProcess = CrtImplementationDetails.Progress.State.Finished;
     }
 
     Module1.IsDefaultDomainInitialized = true;

@@ -5,17 +5,17 @@ internal partial class Module1 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int Uninitialized;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State InitializedVtables;
+    internal static CrtImplementationDetails.Progress.State InitializedVtables;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static bool IsDefaultDomain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State InitializedNative;
+    internal static CrtImplementationDetails.Progress.State InitializedNative;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int Initialized;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State InitializedPerAppDomain;
+    internal static CrtImplementationDetails.Progress.State InitializedPerAppDomain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State InitializedPerProcess;
+    internal static CrtImplementationDetails.Progress.State InitializedPerProcess;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
     /// <summary>
@@ -1009,23 +1009,23 @@ internal partial class Module1 {
     internal static void ThrowNestedModuleLoadException(System.Exception innerException,System.Exception nestedException)
     {
     // Both the load failure and the later cleanup failure are kept as inner exceptions.
-    throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+    throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage)
     {
-    throw new b.ModuleLoadException(errorMessage);
+    throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage,System.Exception innerException)
     {
-    throw new b.ModuleLoadException(errorMessage, innerException);
+    throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
 
     internal static void RegisterModuleUninitializer(System.EventHandler handler)
     {
     // The handler runs when the module is being unloaded. This is how DomainUnload gets called.
-    b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+    CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
  
     [System.Security.SecuritySafeCritical()]
@@ -1083,26 +1083,26 @@ internal partial class Module1 {
 
     internal static void ResetInitializedPerAppDomain()
     {
-    InitializedPerAppDomain = (b.Progress.State)0;
+    InitializedPerAppDomain = (CrtImplementationDetails.Progress.State)0;
     }
 
     internal static void ResetInitializedNative()
     {
-    InitializedNative = (b.Progress.State)0;
+    InitializedNative = (CrtImplementationDetails.Progress.State)0;
     }
 
     internal static void ResetInitializedPerProcess()
     {
-    InitializedPerProcess = (b.Progress.State)0;
+    InitializedPerProcess = (CrtImplementationDetails.Progress.State)0;
     }
 
     internal static void ResetInitializedVtables()
     {
-    InitializedVtables = (b.Progress.State)0;
+    InitializedVtables = (CrtImplementationDetails.Progress.State)0;
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* t)
+    internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* t)
     {
     // The message is set before the step runs, so a failure in it reports this stage.
     Module1.StringHandleAssign((StringHandle*)t, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
@@ -1111,7 +1111,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void InitializeUninitializer(b.LanguageSupport* t)
+    internal static unsafe void InitializeUninitializer(CrtImplementationDetails.LanguageSupport* t)
     {
     // The message is set before registration, so a failure while adding the handler reports this
     // stage.
@@ -1177,7 +1177,7 @@ internal partial class Module1 {
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void Cleanup(b.LanguageSupport* t,System.Exception innerException)
+    internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* t,System.Exception innerException)
     {
     try {
       bool flag1;
@@ -1204,7 +1204,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe b.LanguageSupport* LanguageSupportConstruct(b.LanguageSupport* t)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* LanguageSupportConstruct(CrtImplementationDetails.LanguageSupport* t)
     {
     // The language support object begins with the string handle, so the cast reaches that slot
     // directly.
@@ -1213,7 +1213,7 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical()]
-    internal static unsafe void LanguageSupportDestruct(b.LanguageSupport* t)
+    internal static unsafe void LanguageSupportDestruct(CrtImplementationDetails.LanguageSupport* t)
     {
     // This frees the message handle. The object must be destroyed only once.
     Module1.StringHandleDestruct((StringHandle*)t);
@@ -1222,7 +1222,7 @@ internal partial class Module1 {
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void Initialize(b.LanguageSupport* t)
+    internal static unsafe void Initialize(CrtImplementationDetails.LanguageSupport* t)
     {
     bool flag1 = false;
     System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
@@ -1555,9 +1555,9 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static System.ModuleHandle ThisModuleHandle()
     {
-    // The module is found through the type b.ThisModule, so it always refers to the assembly that
-    // declares that type.
-    System.Reflection.Module module = ((System.Type)typeof(b.ThisModule)).Module;
+    // The module is found through the type CrtImplementationDetails.ThisModule, so it always
+    // refers to the assembly that declares that type.
+    System.Reflection.Module module = ((System.Type)typeof(CrtImplementationDetails.ThisModule)).Module;
     System.ModuleHandle moduleHandle = module.ModuleHandle;
     return moduleHandle;
     }

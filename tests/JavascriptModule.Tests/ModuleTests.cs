@@ -6,9 +6,9 @@ public unsafe class ModuleTests {
     {
         Assert.Equal(1, Module1.Initialized);
         Assert.True(Module1.IsDefaultDomain);
-        Assert.Equal(b.Progress.State.Finished, Module1.InitializedNative);
-        Assert.Equal(b.Progress.State.Finished, Module1.InitializedPerProcess);
-        Assert.Equal(b.Progress.State.Finished, Module1.InitializedPerAppDomain);
+        Assert.Equal(CrtImplementationDetails.Progress.State.Finished, Module1.InitializedNative);
+        Assert.Equal(CrtImplementationDetails.Progress.State.Finished, Module1.InitializedPerProcess);
+        Assert.Equal(CrtImplementationDetails.Progress.State.Finished, Module1.InitializedPerAppDomain);
         Assert.Equal(__enative_startup_state.initialized, Module1.__native_startup_state);
         Assert.True(Module1.__onexitbegin_app_domain != null && Module1.__onexitbegin_m != null);
         Assert.Equal(32U, Module1.__exit_list_size_app_domain);
@@ -59,7 +59,7 @@ public unsafe class ModuleTests {
         Module1.LockHandle = maker.Allocate().ToPointer();
         try {
             System.Exception exception = Assert.Throws<System.Reflection.TargetInvocationException>(() => ModuleState.Restart()).InnerException;
-            Assert.IsType<b.ModuleLoadException>(exception);
+            Assert.IsType<CrtImplementationDetails.ModuleLoadException>(exception);
             Assert.Equal("The C++ module failed to load while attempting to initialize the default appdomain.\n", exception.Message);
             Assert.NotNull(exception.InnerException);
             Assert.Equal(0, Module1.UserCount);
@@ -75,12 +75,12 @@ public unsafe class ModuleTests {
     {
         ModuleState.RegisterAppDomain(&ModuleState.Throw);
         System.Exception loadFailure = new System.Exception("load");
-        b.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         Module1.LanguageSupportConstruct(&languageSupport);
         try {
             Module1.Cleanup(&languageSupport, loadFailure);
             Assert.Fail("Cleanup did not throw");
-        } catch (b.ModuleLoadExceptionHandlerException exception) {
+        } catch (CrtImplementationDetails.ModuleLoadExceptionHandlerException exception) {
             Assert.Same(loadFailure, exception.InnerException);
             Assert.Equal("exit callback", exception.NestedException.Message);
         } finally {
