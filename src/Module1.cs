@@ -1051,8 +1051,8 @@ internal partial class Module1 {
     {
     bool flag1;
     // && binds tighter than ||. The expression reads as (HasPerProcess() && !IsPerProcessInitialized)
-    // || (HasNative() && !IsNativeInitialized && startup state == 0).
-    if (HasPerProcess() && !IsPerProcessInitialized || HasNative() && !IsNativeInitialized && (int)__native_startup_state == 0) {
+    // || (HasNative() && !IsNativeInitialized && startup state is uninitialized).
+    if (HasPerProcess() && !IsPerProcessInitialized || HasNative() && !IsNativeInitialized && __native_startup_state == __enative_startup_state.uninitialized) {
       flag1 = true;
     } else {
       flag1 = false;
@@ -1083,22 +1083,22 @@ internal partial class Module1 {
 
     internal static void ResetInitializedPerAppDomain()
     {
-    InitializedPerAppDomain = (CrtImplementationDetails.Progress.State)0;
+    InitializedPerAppDomain = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void ResetInitializedNative()
     {
-    InitializedNative = (CrtImplementationDetails.Progress.State)0;
+    InitializedNative = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void ResetInitializedPerProcess()
     {
-    InitializedPerProcess = (CrtImplementationDetails.Progress.State)0;
+    InitializedPerProcess = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void ResetInitializedVtables()
     {
-    InitializedVtables = (CrtImplementationDetails.Progress.State)0;
+    InitializedVtables = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     [System.Security.SecurityCritical()]
@@ -1133,11 +1133,11 @@ internal partial class Module1 {
     // initialized. The cookie is not used and the result is always 0.
     _exit_callback();
     IsPerProcessInitialized = false;
-    // _cexit runs only when the native startup was done here. The startup state is reset to 0 so
-    // the native part can be started again later.
+    // _cexit runs only when the native startup was done here. The startup state is reset to
+    // uninitialized so the native part can be started again later.
     if (OwnsNativeStartup) {
       _cexit();
-      __native_startup_state = (__enative_startup_state)0;
+      __native_startup_state = __enative_startup_state.uninitialized;
       OwnsNativeStartup = false;
     }
     IsNativeInitialized = false;
