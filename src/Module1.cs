@@ -1154,20 +1154,13 @@ internal partial class Module1 {
     if (Initialized == 0 || System.Threading.Interlocked.Exchange(ref Uninitialized, 1) != 0) {
       return;
     } else {
-      bool flag1;
       // Only the caller whose decrement brings the counter to zero runs the final step. The result
       // is captured before the app-domain exit callbacks run, so those callbacks always run first.
-      if (System.Threading.Interlocked.Decrement(ref UserCount) == 0) {
-        flag1 = true;
-      } else {
-        flag1 = false;
-      }
-
-      bool flag2 = flag1;
+      bool isLastUser = System.Threading.Interlocked.Decrement(ref UserCount) == 0;
 
       Module1.UninitializeAppDomain();
 
-      if (flag2) {
+      if (isLastUser) {
         Module1.UninitializeDefaultAppDomain();
       }
       return;
@@ -1180,20 +1173,13 @@ internal partial class Module1 {
     internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* t,System.Exception innerException)
     {
     try {
-      bool flag1;
       // This follows the same order as DomainUnload: decrement first, then the app-domain exit
       // callbacks, then the final step only for the last user.
-      if (System.Threading.Interlocked.Decrement(ref UserCount) == 0) {
-        flag1 = true;
-      } else {
-        flag1 = false;
-      }
-
-      bool flag2 = flag1;
+      bool isLastUser = System.Threading.Interlocked.Decrement(ref UserCount) == 0;
 
       Module1.UninitializeAppDomain();
 
-      if (flag2) {
+      if (isLastUser) {
         Module1.UninitializeDefaultAppDomain();
       }
     } catch (System.Exception catchException0) {
